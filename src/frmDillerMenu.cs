@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+namespace ZENLALIX
+{
+    public partial class frmDillerMenu
+    {
+        public frmDillerMenu()
+        {
+            InitializeComponent();
+        }
+
+        private void frmDillerMenu_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
