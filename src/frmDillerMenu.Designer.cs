@@ -1,8 +1,5 @@
-using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 namespace ZENLALIX
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
