@@ -21,9 +21,9 @@ namespace ZENLALIX
         public DataSet1()
         {
             InitClass();
-            CollectionChangeEventHandler schemaChangedHandler1 = new CollectionChangeEventHandler(SchemaChanged);
-            Tables.CollectionChanged += schemaChangedHandler1;
-            Relations.CollectionChanged += schemaChangedHandler1;
+            CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(SchemaChanged);
+            Tables.CollectionChanged += schemaChangedHandler;
+            Relations.CollectionChanged += schemaChangedHandler;
         }
 
         protected DataSet1(SerializationInfo info, StreamingContext context)
@@ -51,9 +51,9 @@ namespace ZENLALIX
                 InitClass();
             }
             GetSerializationData(info, context);
-            CollectionChangeEventHandler schemaChangedHandler1 = new CollectionChangeEventHandler(SchemaChanged);
-            Tables.CollectionChanged += schemaChangedHandler1;
-            Relations.CollectionChanged += schemaChangedHandler1;
+            CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(SchemaChanged);
+            Tables.CollectionChanged += schemaChangedHandler;
+            Relations.CollectionChanged += schemaChangedHandler;
         }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
