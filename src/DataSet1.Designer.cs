@@ -28,7 +28,7 @@ namespace ZENLALIX
 
         protected DataSet1(SerializationInfo info, StreamingContext context)
         {
-            string strSchema = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(info.GetValue("XmlSchema", typeof(string)));
+            string strSchema = (string)info.GetValue("XmlSchema", typeof(string));
             if (strSchema != null)
             {
                 DataSet ds = new DataSet();
@@ -112,7 +112,7 @@ namespace ZENLALIX
         internal void InitVars()
         {
             tableZENLALIX = (ZENLALIXDataTable)Tables["ZENLALIX"];
-            if (!ReferenceEquals(tableZENLALIX, null))
+            if (tableZENLALIX != null)
             {
                 tableZENLALIX.InitVars();
             }
@@ -181,11 +181,11 @@ namespace ZENLALIX
                 {
                     CaseSensitive = table.CaseSensitive;
                 }
-                if ((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(table.Locale.ToString(), table.DataSet.Locale.ToString(), false) != 0))
+                if (table.Locale.ToString() != table.DataSet.Locale.ToString())
                 {
                     Locale = table.Locale;
                 }
-                if ((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(table.Namespace, table.DataSet.Namespace, false) != 0))
+                if (table.Namespace != table.DataSet.Namespace)
                 {
                     Namespace = table.Namespace;
                 }
@@ -428,7 +428,7 @@ namespace ZENLALIX
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if ((!ReferenceEquals(ZENLALIXRowChangedEvent, null)))
+                if (ZENLALIXRowChangedEvent != null)
                 {
                     ZENLALIXRowChangedEvent(this, new ZENLALIXRowChangeEvent((ZENLALIXRow)e.Row, e.Action));
                 }
@@ -437,7 +437,7 @@ namespace ZENLALIX
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if ((!ReferenceEquals(ZENLALIXRowChangingEvent, null)))
+                if (ZENLALIXRowChangingEvent != null)
                 {
                     ZENLALIXRowChangingEvent(this, new ZENLALIXRowChangeEvent((ZENLALIXRow)e.Row, e.Action));
                 }
@@ -446,7 +446,7 @@ namespace ZENLALIX
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if ((!ReferenceEquals(ZENLALIXRowDeletedEvent, null)))
+                if (ZENLALIXRowDeletedEvent != null)
                 {
                     ZENLALIXRowDeletedEvent(this, new ZENLALIXRowChangeEvent((ZENLALIXRow)e.Row, e.Action));
                 }
@@ -455,7 +455,7 @@ namespace ZENLALIX
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if ((!ReferenceEquals(ZENLALIXRowDeletingEvent, null)))
+                if (ZENLALIXRowDeletingEvent != null)
                 {
                     ZENLALIXRowDeletingEvent(this, new ZENLALIXRowChangeEvent((ZENLALIXRow)e.Row, e.Action));
                 }
