@@ -1,12 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace ZENLALIX
 {
@@ -482,7 +480,7 @@ namespace ZENLALIX
             {
                 get
                 {
-                    return Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this[tableZENLALIX.isnColumn]);
+                    return Conversions.ToInteger(this[tableZENLALIX.isnColumn]);
                 }
                 set
                 {
@@ -496,7 +494,7 @@ namespace ZENLALIX
                 {
                     try
                     {
-                        return Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this[tableZENLALIX.АртикулColumn]);
+                        return Conversions.ToInteger(this[tableZENLALIX.АртикулColumn]);
                     }
                     catch (InvalidCastException e)
                     {
@@ -516,7 +514,7 @@ namespace ZENLALIX
                 {
                     try
                     {
-                        return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this[tableZENLALIX.ГарантияColumn]);
+                        return Conversions.ToString(this[tableZENLALIX.ГарантияColumn]);
                     }
                     catch (InvalidCastException e)
                     {
@@ -536,7 +534,7 @@ namespace ZENLALIX
                 {
                     try
                     {
-                        return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this[tableZENLALIX.КатегорияColumn]);
+                        return Conversions.ToString(this[tableZENLALIX.КатегорияColumn]);
                     }
                     catch (InvalidCastException e)
                     {
@@ -556,7 +554,7 @@ namespace ZENLALIX
                 {
                     try
                     {
-                        return Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this[tableZENLALIX.КодColumn]);
+                        return Conversions.ToInteger(this[tableZENLALIX.КодColumn]);
                     }
                     catch (InvalidCastException e)
                     {
@@ -576,7 +574,7 @@ namespace ZENLALIX
                 {
                     try
                     {
-                        return Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this[tableZENLALIX.КоличествоColumn]);
+                        return Conversions.ToInteger(this[tableZENLALIX.КоличествоColumn]);
                     }
                     catch (InvalidCastException e)
                     {
@@ -596,7 +594,7 @@ namespace ZENLALIX
                 {
                     try
                     {
-                        return Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this[tableZENLALIX.НазваниеColumn]);
+                        return Conversions.ToString(this[tableZENLALIX.НазваниеColumn]);
                     }
                     catch (InvalidCastException e)
                     {
@@ -616,7 +614,7 @@ namespace ZENLALIX
                 {
                     try
                     {
-                        return Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(this[tableZENLALIX.ЦенаColumn]);
+                        return Conversions.ToDecimal(this[tableZENLALIX.ЦенаColumn]);
                     }
                     catch (InvalidCastException e)
                     {
